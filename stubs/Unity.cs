@@ -30,7 +30,7 @@ namespace Boo.Lang.Runtime
     public static class RuntimeServices
     {
         public static object op_Addition(object left, object right) => string.Concat(left, right);
-        public static dynamic Coerce(object value, Type type) => Convert.ChangeType(value, type);
+        public static object Coerce(object value, Type type) => Convert.ChangeType(value, type);
     }
 }
 

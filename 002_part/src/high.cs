@@ -19,7 +19,7 @@ public class high : MonoBehaviour
     {
         // Reads int key "hs", default 0 when unsaved; Boo runtime concatenates and coerces, e.g. 0
         // gives "HIGH SCORE : 0".
-        a.text = RuntimeServices.Coerce(RuntimeServices.op_Addition("HIGH SCORE : ", PlayerPrefs.GetInt("hs", 0)), typeof(string));
+        a.text = (string)RuntimeServices.Coerce(RuntimeServices.op_Addition("HIGH SCORE : ", PlayerPrefs.GetInt("hs", 0)), typeof(string));
     }
 
     public virtual void Update()
